@@ -1111,7 +1111,7 @@ namespace MerlinCustomerUpdater
         {
             string newfile = @"c:\temp\Merlin Customer Edition Easy Database Update Procedure.pdf";
             ExtractResource("MerlinCustomerUpdater.Merlin Customer Edition Easy Database Update Procedure.pdf", newfile);
-            Process.Start(newfile);
+            Desktop.Open(newfile);
         }
 
         private void ExtractResource(string resource, string path)
@@ -1127,7 +1127,7 @@ namespace MerlinCustomerUpdater
         {
             string newfile = @"c:\temp\MerlinColourFormulationsUpdaterUserGuide.pdf";
             ExtractResource("MerlinCustomerUpdater.MerlinColourFormulationsUpdaterUserGuide.pdf", newfile);
-            Process.Start(newfile);
+            Desktop.Open(newfile);
         }
 
         private void buttonSpecHeaderGroup2_Click(object sender, EventArgs e)
