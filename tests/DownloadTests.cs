@@ -16,7 +16,7 @@ namespace MerlinCustomerUpdater.Tests
                 Harness.CreateDatabase(Path.Combine(site, "CQDB1_3_0_1.sdf"), "sample.sql", "INSERT INTO LocalState VALUES (1, '2026-10-01', '2026-12-01');");
                 int port = h.StartSite(site);
                 h.UseProxy(port);
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:" + port + "/");
+                Harness.WriteSettings("http://127.0.0.1:" + port + "/");
                 h.Start();
 
                 h.Click("butDownloadFiles");
@@ -36,7 +36,7 @@ namespace MerlinCustomerUpdater.Tests
             using (var h = new Harness())
             {
                 h.UseProxy(Harness.FreePort());
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
+                Harness.WriteSettings();
                 h.Start();
 
                 h.Click("butDownloadFiles");
@@ -45,19 +45,27 @@ namespace MerlinCustomerUpdater.Tests
             }
         }
 
-        [Fact]
-        public void DownloadUpdatesFromASiteWithoutTheFileFailsAndCanBeTriedAgain()
+        // the site lacks the updates file, or only the full database
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DownloadUpdatesFromASiteWithoutAFileFailsAndCanBeTriedAgain(bool siteHasUpdatesFile)
         {
             using (var h = new Harness())
             {
-                int port = h.StartSite(Directory.CreateDirectory(Path.Combine(h.Folder, "site")).FullName);
+                string site = Directory.CreateDirectory(Path.Combine(h.Folder, "site")).FullName;
+                if (siteHasUpdatesFile)
+                {
+                    Harness.CreateDatabase(Path.Combine(site, "CQDBUpdates1_3_0_1.sdf"), "sample.sql");
+                }
+                int port = h.StartSite(site);
                 h.UseProxy(port);
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:" + port + "/");
+                Harness.WriteSettings("http://127.0.0.1:" + port + "/");
                 h.Start();
 
                 h.Click("butDownloadFiles");
-                h.WaitFor(() => h.Messages.Count == 1);
-                Assert.StartsWith("Error Download Failed", h.Messages[0]);
+                h.WaitFor(() => h.Messages.Exists(message => message.StartsWith("Error Download Failed")));
+                Assert.Equal(siteHasUpdatesFile ? 2 : 1, h.Messages.Count);
                 Assert.True(h.Get<Button>("butDownloadFiles").Enabled);
             }
         }

@@ -21,7 +21,7 @@ namespace MerlinCustomerUpdater.Tests
                 Environment.SetEnvironmentVariable("PATH", h.Folder + ":" + path);
                 try
                 {
-                    Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
+                    Harness.WriteSettings();
                     h.Start();
                     h.Click(button);
                     h.WaitFor(() => File.Exists("opened") && File.ReadAllText("opened").Length > 0);

@@ -38,7 +38,8 @@ namespace MerlinCustomerUpdater.Tests
             Environment.CurrentDirectory = Folder;
         }
 
-        public static void WriteSettings(string databaseFolder, string updatesFolder, string websiteUrl)
+        public static void WriteSettings(string websiteUrl = "http://127.0.0.1:1/", string databaseFolder = @"C:\Merlin\CQDatabase\",
+            string updatesFolder = @"c:\merlin\downloads\")
         {
             var settings = new DataSet();
             DataTable table = settings.Tables.Add("MerlinData");

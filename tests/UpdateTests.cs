@@ -10,17 +10,12 @@ namespace MerlinCustomerUpdater.Tests
     {
         const string UpdatesRange = "INSERT INTO UpdatesState VALUES (1, '2026-09-01', '2026-12-01');";
 
-        static void Settings()
-        {
-            Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
-        }
-
         [Fact]
         public void CheckFilesThenApplyUpdatesBringsTheLocalDatabaseUpToTheUpdates()
         {
             using (var h = new Harness())
             {
-                Settings();
+                Harness.WriteSettings();
                 Harness.CreateDatabase(Harness.LocalDatabase, "local.sql",
                     "UPDATE Formula SET TintWt = 35 WHERE ColrNo = 101; UPDATE ColrMaster SET Notes = 'local' WHERE ColrKey = 1;");
                 Harness.CreateDatabase(Harness.UpdatesDatabase, "sample.sql", UpdatesRange);
@@ -69,7 +64,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Settings();
+                Harness.WriteSettings();
                 if (local != null)
                 {
                     Harness.CreateDatabase(Harness.LocalDatabase, local);

@@ -15,7 +15,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings(@"D:\Data\", @"E:\Updates\", "http://127.0.0.1:1/");
+                Harness.WriteSettings("http://127.0.0.1:1/", @"D:\Data\", @"E:\Updates\");
                 h.Start();
                 Assert.Equal(@"D:\Data\", h.Get<TextBox>("tbDatabaseFolder").Text);
                 Assert.Equal(@"E:\Updates\", h.Get<TextBox>("tbUpdatesFolder").Text);
@@ -28,7 +28,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
+                Harness.WriteSettings();
                 h.Start();
                 Button apply = h.Get<Button>("butApplyUpdates");
 
@@ -58,7 +58,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
+                Harness.WriteSettings();
                 h.Start();
                 var group = h.Get<KryptonHeaderGroup>("ControlsHeaderGroupBox");
                 Button arrow = group.Controls.OfType<KryptonHeader>().SelectMany(header => header.Controls.OfType<Button>()).Single();
@@ -80,7 +80,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings(@"C:\Merlin\CQDatabase\", @"c:\merlin\downloads\", "http://127.0.0.1:1/");
+                Harness.WriteSettings();
                 h.Start();
                 h.Click("butClose");
                 Assert.True(h.Form.IsDisposed);
