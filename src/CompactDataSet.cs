@@ -5,18 +5,17 @@ using System.Data.SqlServerCe;
 
 namespace MerlinCustomerUpdater
 {
-    // The local database CQDB1_3_0_1.sdf. Each table takes its columns and primary key from the database when it is
-    // first filled (Schema.sql); the Add methods take the values in column order.
-    public class CompactDataSet : DataSet
+    // The tables that the local and the updates databases both hold. Each takes its columns and primary key from the
+    // database when it is first filled (Schema.sql); the Add methods take the values in column order.
+    public class ColourTablesDataSet : DataSet
     {
-        public CompactDataSet()
+        public ColourTablesDataSet()
         {
-            Tables.AddRange(new DataTable[] { LocalState, ColrChart, CrossProd, CrossTint, GenericItem, ItemMaster, MixRatios,
-                PriceGrp, ProdDirections, ProdProp, ProdTintAllow, Product, TextureRatios, Tinter, TinterDilution, TintProp,
-                TraceTint, ProdColr, Formula, ColrMaster });
+            Tables.AddRange(new DataTable[] { ColrChart, CrossProd, CrossTint, GenericItem, ItemMaster, MixRatios, PriceGrp,
+                ProdDirections, ProdProp, ProdTintAllow, Product, TextureRatios, Tinter, TinterDilution, TintProp, TraceTint,
+                ProdColr, Formula, ColrMaster });
         }
 
-        public LocalStateDataTable LocalState { get; } = new LocalStateDataTable();
         public ColrChartDataTable ColrChart { get; } = new ColrChartDataTable();
         public CrossProdDataTable CrossProd { get; } = new CrossProdDataTable();
         public CrossTintDataTable CrossTint { get; } = new CrossTintDataTable();
@@ -36,6 +35,17 @@ namespace MerlinCustomerUpdater
         public ProdColrDataTable ProdColr { get; } = new ProdColrDataTable();
         public FormulaDataTable Formula { get; } = new FormulaDataTable();
         public ColrMasterDataTable ColrMaster { get; } = new ColrMasterDataTable();
+    }
+
+    // The local database CQDB1_3_0_1.sdf
+    public class CompactDataSet : ColourTablesDataSet
+    {
+        public CompactDataSet()
+        {
+            Tables.Add(LocalState);
+        }
+
+        public LocalStateDataTable LocalState { get; } = new LocalStateDataTable();
     }
 
     #region Tables
@@ -294,6 +304,34 @@ namespace MerlinCustomerUpdater
             return adapter;
         }
     }
+
+    // What the designer sets on the table adapter managers of both DataSets
+    public class TableAdapterManagerBase : Component
+    {
+        public enum UpdateOrderOption { InsertUpdateDelete }
+
+        public bool BackupDataSetBeforeUpdate { get; set; }
+        public UpdateOrderOption UpdateOrder { get; set; }
+        public Component ColrChartTableAdapter { get; set; }
+        public Component CrossProdTableAdapter { get; set; }
+        public Component CrossTintTableAdapter { get; set; }
+        public Component GenericItemTableAdapter { get; set; }
+        public Component ItemMasterTableAdapter { get; set; }
+        public Component MixRatiosTableAdapter { get; set; }
+        public Component PriceGrpTableAdapter { get; set; }
+        public Component ProdDirectionsTableAdapter { get; set; }
+        public Component ProdPropTableAdapter { get; set; }
+        public Component ProdTintAllowTableAdapter { get; set; }
+        public Component ProductTableAdapter { get; set; }
+        public Component TextureRatiosTableAdapter { get; set; }
+        public Component TinterTableAdapter { get; set; }
+        public Component TinterDilutionTableAdapter { get; set; }
+        public Component TintPropTableAdapter { get; set; }
+        public Component TraceTintTableAdapter { get; set; }
+        public Component ProdColrTableAdapter { get; set; }
+        public Component FormulaTableAdapter { get; set; }
+        public Component ColrMasterTableAdapter { get; set; }
+    }
 }
 
 namespace MerlinCustomerUpdater.CompactDataSetTableAdapters
@@ -319,31 +357,8 @@ namespace MerlinCustomerUpdater.CompactDataSetTableAdapters
     public class FormulaTableAdapter : SqlCeTableAdapter<CompactDataSet> { public FormulaTableAdapter() : base("Formula") { } }
     public class ColrMasterTableAdapter : SqlCeTableAdapter<CompactDataSet> { public ColrMasterTableAdapter() : base("ColrMaster") { } }
 
-    public class TableAdapterManager : Component
+    public class TableAdapterManager : TableAdapterManagerBase
     {
-        public enum UpdateOrderOption { InsertUpdateDelete }
-
-        public bool BackupDataSetBeforeUpdate { get; set; }
-        public UpdateOrderOption UpdateOrder { get; set; }
         public LocalStateTableAdapter LocalStateTableAdapter { get; set; }
-        public ColrChartTableAdapter ColrChartTableAdapter { get; set; }
-        public CrossProdTableAdapter CrossProdTableAdapter { get; set; }
-        public CrossTintTableAdapter CrossTintTableAdapter { get; set; }
-        public GenericItemTableAdapter GenericItemTableAdapter { get; set; }
-        public ItemMasterTableAdapter ItemMasterTableAdapter { get; set; }
-        public MixRatiosTableAdapter MixRatiosTableAdapter { get; set; }
-        public PriceGrpTableAdapter PriceGrpTableAdapter { get; set; }
-        public ProdDirectionsTableAdapter ProdDirectionsTableAdapter { get; set; }
-        public ProdPropTableAdapter ProdPropTableAdapter { get; set; }
-        public ProdTintAllowTableAdapter ProdTintAllowTableAdapter { get; set; }
-        public ProductTableAdapter ProductTableAdapter { get; set; }
-        public TextureRatiosTableAdapter TextureRatiosTableAdapter { get; set; }
-        public TinterTableAdapter TinterTableAdapter { get; set; }
-        public TinterDilutionTableAdapter TinterDilutionTableAdapter { get; set; }
-        public TintPropTableAdapter TintPropTableAdapter { get; set; }
-        public TraceTintTableAdapter TraceTintTableAdapter { get; set; }
-        public ProdColrTableAdapter ProdColrTableAdapter { get; set; }
-        public FormulaTableAdapter FormulaTableAdapter { get; set; }
-        public ColrMasterTableAdapter ColrMasterTableAdapter { get; set; }
     }
 }

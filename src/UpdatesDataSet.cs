@@ -1,39 +1,16 @@
-using System.ComponentModel;
 using System.Data;
 
 namespace MerlinCustomerUpdater
 {
-    // The updates database CQDBUpdates1_3_0_1.sdf: UpdatesState and the tables that Apply Updates copies from.
-    // Its tables take their columns and primary keys from the database when first filled, as CompactDataSet's do.
-    public class UpdatesDataSet : DataSet
+    // The updates database CQDBUpdates1_3_0_1.sdf: UpdatesState and the tables that Apply Updates copies from
+    public class UpdatesDataSet : ColourTablesDataSet
     {
         public UpdatesDataSet()
         {
-            Tables.AddRange(new DataTable[] { UpdatesState, ColrChart, CrossProd, CrossTint, GenericItem, ItemMaster, MixRatios,
-                PriceGrp, ProdDirections, ProdProp, ProdTintAllow, Product, TextureRatios, Tinter, TinterDilution, TintProp,
-                TraceTint, ProdColr, Formula, ColrMaster });
+            Tables.Add(UpdatesState);
         }
 
         public DataTable UpdatesState { get; } = new DataTable("UpdatesState");
-        public ColrChartDataTable ColrChart { get; } = new ColrChartDataTable();
-        public CrossProdDataTable CrossProd { get; } = new CrossProdDataTable();
-        public CrossTintDataTable CrossTint { get; } = new CrossTintDataTable();
-        public GenericItemDataTable GenericItem { get; } = new GenericItemDataTable();
-        public ItemMasterDataTable ItemMaster { get; } = new ItemMasterDataTable();
-        public MixRatiosDataTable MixRatios { get; } = new MixRatiosDataTable();
-        public PriceGrpDataTable PriceGrp { get; } = new PriceGrpDataTable();
-        public ProdDirectionsDataTable ProdDirections { get; } = new ProdDirectionsDataTable();
-        public ProdPropDataTable ProdProp { get; } = new ProdPropDataTable();
-        public ProdTintAllowDataTable ProdTintAllow { get; } = new ProdTintAllowDataTable();
-        public ProductDataTable Product { get; } = new ProductDataTable();
-        public TextureRatiosDataTable TextureRatios { get; } = new TextureRatiosDataTable();
-        public TinterDataTable Tinter { get; } = new TinterDataTable();
-        public TinterDilutionDataTable TinterDilution { get; } = new TinterDilutionDataTable();
-        public TintPropDataTable TintProp { get; } = new TintPropDataTable();
-        public TraceTintDataTable TraceTint { get; } = new TraceTintDataTable();
-        public ProdColrDataTable ProdColr { get; } = new ProdColrDataTable();
-        public FormulaDataTable Formula { get; } = new FormulaDataTable();
-        public ColrMasterDataTable ColrMaster { get; } = new ColrMasterDataTable();
     }
 }
 
@@ -60,31 +37,8 @@ namespace MerlinCustomerUpdater.UpdatesDataSetTableAdapters
     public class FormulaTableAdapter : SqlCeTableAdapter<UpdatesDataSet> { public FormulaTableAdapter() : base("Formula") { } }
     public class ColrMasterTableAdapter : SqlCeTableAdapter<UpdatesDataSet> { public ColrMasterTableAdapter() : base("ColrMaster") { } }
 
-    public class TableAdapterManager : Component
+    public class TableAdapterManager : TableAdapterManagerBase
     {
-        public enum UpdateOrderOption { InsertUpdateDelete }
-
-        public bool BackupDataSetBeforeUpdate { get; set; }
-        public UpdateOrderOption UpdateOrder { get; set; }
         public UpdatesStateTableAdapter UpdatesStateTableAdapter { get; set; }
-        public ColrChartTableAdapter ColrChartTableAdapter { get; set; }
-        public CrossProdTableAdapter CrossProdTableAdapter { get; set; }
-        public CrossTintTableAdapter CrossTintTableAdapter { get; set; }
-        public GenericItemTableAdapter GenericItemTableAdapter { get; set; }
-        public ItemMasterTableAdapter ItemMasterTableAdapter { get; set; }
-        public MixRatiosTableAdapter MixRatiosTableAdapter { get; set; }
-        public PriceGrpTableAdapter PriceGrpTableAdapter { get; set; }
-        public ProdDirectionsTableAdapter ProdDirectionsTableAdapter { get; set; }
-        public ProdPropTableAdapter ProdPropTableAdapter { get; set; }
-        public ProdTintAllowTableAdapter ProdTintAllowTableAdapter { get; set; }
-        public ProductTableAdapter ProductTableAdapter { get; set; }
-        public TextureRatiosTableAdapter TextureRatiosTableAdapter { get; set; }
-        public TinterTableAdapter TinterTableAdapter { get; set; }
-        public TinterDilutionTableAdapter TinterDilutionTableAdapter { get; set; }
-        public TintPropTableAdapter TintPropTableAdapter { get; set; }
-        public TraceTintTableAdapter TraceTintTableAdapter { get; set; }
-        public ProdColrTableAdapter ProdColrTableAdapter { get; set; }
-        public FormulaTableAdapter FormulaTableAdapter { get; set; }
-        public ColrMasterTableAdapter ColrMasterTableAdapter { get; set; }
     }
 }
