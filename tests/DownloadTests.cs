@@ -36,7 +36,6 @@ namespace MerlinCustomerUpdater.Tests
             using (var h = new Harness())
             {
                 h.UseProxy(Harness.FreePort());
-                Harness.WriteSettings();
                 h.Start();
 
                 h.Click("butDownloadFiles");

@@ -21,7 +21,6 @@ namespace MerlinCustomerUpdater.Tests
                 Environment.SetEnvironmentVariable("PATH", h.Folder + ":" + path);
                 try
                 {
-                    Harness.WriteSettings();
                     h.Start();
                     h.Click(button);
                     h.WaitFor(() => File.Exists("opened") && File.ReadAllText("opened").Length > 0);

@@ -8,7 +8,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using MerlinCustomerUpdater;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -17,7 +16,8 @@ using Xunit;
 namespace MerlinCustomerUpdater.Tests
 {
     // Runs Form1 as the program builds it, in a working folder of the test's own (where the program's Windows paths
-    // are plain file names), and answers each message box it shows with OK, keeping its text.
+    // are plain file names) that holds a settings file with the program's default folders, and answers each message
+    // box it shows with OK, keeping its text.
     public sealed class Harness : IDisposable
     {
         public const string LocalDatabase = @"C:\Merlin\CQDatabase\CQDB1_3_0_1.sdf";
@@ -36,6 +36,7 @@ namespace MerlinCustomerUpdater.Tests
         {
             Directory.CreateDirectory(Folder);
             Environment.CurrentDirectory = Folder;
+            WriteSettings();
         }
 
         public static void WriteSettings(string websiteUrl = "http://127.0.0.1:1/", string databaseFolder = @"C:\Merlin\CQDatabase\",

@@ -15,7 +15,6 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings();
                 Harness.CreateDatabase(Harness.LocalDatabase, "local.sql",
                     "UPDATE Formula SET TintWt = 35 WHERE ColrNo = 101; UPDATE ColrMaster SET Notes = 'local' WHERE ColrKey = 1;");
                 Harness.CreateDatabase(Harness.UpdatesDatabase, "sample.sql", UpdatesRange);
@@ -64,7 +63,6 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings();
                 if (local != null)
                 {
                     Harness.CreateDatabase(Harness.LocalDatabase, local);

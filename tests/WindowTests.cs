@@ -28,7 +28,6 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings();
                 h.Start();
                 Button apply = h.Get<Button>("butApplyUpdates");
 
@@ -58,7 +57,6 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings();
                 h.Start();
                 var group = h.Get<KryptonHeaderGroup>("ControlsHeaderGroupBox");
                 Button arrow = group.Controls.OfType<KryptonHeader>().SelectMany(header => header.Controls.OfType<Button>()).Single();
@@ -80,7 +78,6 @@ namespace MerlinCustomerUpdater.Tests
         {
             using (var h = new Harness())
             {
-                Harness.WriteSettings();
                 h.Start();
                 h.Click("butClose");
                 Assert.True(h.Form.IsDisposed);
