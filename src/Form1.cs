@@ -306,32 +306,45 @@ namespace MerlinCustomerUpdater
             lblDone.Text = "Processing updates...";
             lblDone.Refresh();
 
-            // Table by Table Update
-            loadColrChart();
-            loadCrossProd();
-            loadCrossTint();
-            loadGenericItem();
-            loadItemMaster();
-            loadMixRatios();
-            loadPriceGrp();
-            loadProdDirections();
-            loadProdProp();
-            loadProdTintAllow();
-            loadProduct();
-            loadTextureRatios();
-            loadTinter();
-            loadTinterDilution();
-            loadTintProp();
-            loadTraceTint();
+            // All tables are updated in one transaction, so a failure leaves the Database as it was
+            SqlCeTransaction transaction = localStateTableAdapter.Connection.BeginTransaction();
+            try
+            {
+                // Table by Table Update
+                loadColrChart();
+                loadCrossProd();
+                loadCrossTint();
+                loadGenericItem();
+                loadItemMaster();
+                loadMixRatios();
+                loadPriceGrp();
+                loadProdDirections();
+                loadProdProp();
+                loadProdTintAllow();
+                loadProduct();
+                loadTextureRatios();
+                loadTinter();
+                loadTinterDilution();
+                loadTintProp();
+                loadTraceTint();
 
-            // Apply Formulas that have changed since last update
-            UpdateFormulas();
+                // Apply Formulas that have changed since last update
+                UpdateFormulas();
 
-            // Update Local State Table that updates are complete
-            // this has to run after the tables above are updated
-            compactDataSet.LocalState.Rows[0].Delete();
-            compactDataSet.LocalState.AddLocalStateRow(1, lastupdatedto, uend);
-            localStateTableAdapter.Update(compactDataSet);
+                // Update Local State Table that updates are complete
+                // this has to run after the tables above are updated
+                compactDataSet.LocalState.Rows[0].Delete();
+                compactDataSet.LocalState.AddLocalStateRow(1, lastupdatedto, uend);
+                localStateTableAdapter.Update(compactDataSet);
+                transaction.Commit();
+            }
+            catch (Exception ex)
+            {
+                transaction.Rollback();
+                MsgBox.Show("Error - Updates could not be applied, the Database has been left as it was: " + ex.Message, "Error - Updates Not Applied", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lblDone.Text = "Updates not applied";
+                return;
+            }
 
             lblDone.Text = "Now updated to " + uend.Date.ToShortDateString();
         }
@@ -964,6 +977,7 @@ namespace MerlinCustomerUpdater
 
                     lblDownloadingInfo.Text = "Downloading CQDBUpdates1_3_0_1.sdf ";
                     lblChecked.Text = "Downloading CQDBUpdates1_3_0_1.sdf ";
+                    wc1.Dispose();
 
                     return; // just return and void completing the rest of the actions 
                 }
@@ -1120,6 +1134,8 @@ namespace MerlinCustomerUpdater
             GetManifestResourceStream(resource);
             byte[] bytes = new byte[(int)stream.Length];
             stream.Read(bytes, 0, bytes.Length);
+            stream.Dispose();
+            new FileInfo(path).Directory.Create();
             File.WriteAllBytes(path, bytes);
         }
 

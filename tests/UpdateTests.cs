@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,6 +51,26 @@ namespace MerlinCustomerUpdater.Tests
                 h.Start();
                 h.Click("butCheckFiles");
                 Assert.Contains("already updated to", h.Messages[1]);
+            }
+        }
+
+        [Fact]
+        public void ApplyUpdatesThatFailOnARowLeavesTheLocalDatabaseAsItWas()
+        {
+            using (var h = new Harness())
+            {
+                Harness.CreateDatabase(Harness.LocalDatabase, "local.sql");
+                Harness.CreateDatabase(Harness.UpdatesDatabase, "sample.sql", UpdatesRange,
+                    "INSERT INTO TraceTint VALUES (2, 2, NULL, 5, '2026-09-15', 'admin');");
+                string[] tables = { "Tinter", "TraceTint", "LocalState" };
+                List<string> before = tables.SelectMany(t => Harness.Query(Harness.LocalDatabase, "SELECT * FROM " + t)).ToList();
+                h.Start();
+                h.Click("butCheckFiles");
+
+                h.Click("butApplyUpdates");
+                Assert.Contains("Updates could not be applied", Assert.Single(h.Messages));
+                Assert.Equal("Updates not applied", h.Get<Label>("lblDone").Text);
+                Assert.Equal(before, tables.SelectMany(t => Harness.Query(Harness.LocalDatabase, "SELECT * FROM " + t)));
             }
         }
 

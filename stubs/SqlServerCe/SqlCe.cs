@@ -1,6 +1,6 @@
 // Stand-in for SQL Server Compact's provider (System.Data.SqlServerCe), which has no build for this platform and which
 // NuGet does not serve. The .sdf file is an SQLite database and the work is handed to Mono.Data.Sqlite. Only the members
-// that the project's table adapters call.
+// that the project calls.
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -33,6 +33,32 @@ namespace System.Data.SqlServerCe
         public void Close()
         {
             Sqlite.Close();
+        }
+
+        // Commands of the connection's adapters run inside it until it is committed or rolled back.
+        public SqlCeTransaction BeginTransaction()
+        {
+            return new SqlCeTransaction(Sqlite.BeginTransaction());
+        }
+    }
+
+    public class SqlCeTransaction
+    {
+        readonly SqliteTransaction sqlite;
+
+        internal SqlCeTransaction(SqliteTransaction sqlite)
+        {
+            this.sqlite = sqlite;
+        }
+
+        public void Commit()
+        {
+            sqlite.Commit();
+        }
+
+        public void Rollback()
+        {
+            sqlite.Rollback();
         }
     }
 
