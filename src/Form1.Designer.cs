@@ -69,8 +69,8 @@ namespace MerlinCustomerUpdater
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.butFullCopyReplace = new System.Windows.Forms.Button();
-            this.butBrowseMain = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.butBrowseUpdates = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.butBrowseMain = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.kryptonManager1 = new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components);
             this.kryptonHeader1 = new ComponentFactory.Krypton.Toolkit.KryptonHeader();
             this.roundedGroupBox1 = new MerlinCustomerUpdater.RoundedGroupBox();
@@ -444,39 +444,39 @@ namespace MerlinCustomerUpdater
             this.butFullCopyReplace.UseVisualStyleBackColor = false;
             this.butFullCopyReplace.Click += new System.EventHandler(this.butFullCopyReplace_Click);
             // 
-            // butBrowseMain
-            // 
-            this.butBrowseMain.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.butBrowseMain.Font = new System.Drawing.Font("Franklin Gothic Demi", 12F);
-            this.butBrowseMain.ForeColor = System.Drawing.Color.SteelBlue;
-            this.butBrowseMain.Location = new System.Drawing.Point(386, 146);
-            this.butBrowseMain.Name = "butBrowseMain";
-            this.butBrowseMain.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.SparkleOrange;
-            this.butBrowseMain.Size = new System.Drawing.Size(103, 32);
-            this.butBrowseMain.TabIndex = 76;
-            this.toolTip1.SetToolTip(this.butBrowseMain, "Click this button to specify where the downloaded updates live by default the are downloaded to the folder 'C:\\Merlin\\DOWNLOADS\\'");
-            this.butBrowseMain.Values.Image = ((System.Drawing.Image)(resources.GetObject("butBrowseMain.Values.Image")));
-            this.butBrowseMain.Values.Text = "Browse";
-            this.butBrowseMain.Click += new System.EventHandler(this.butBrowseUpdates_Click);
-            this.butBrowseMain.MouseLeave += new System.EventHandler(this.butBrowseMain_MouseLeave);
-            this.butBrowseMain.MouseHover += new System.EventHandler(this.butBrowseMain_MouseHover);
-            // 
             // butBrowseUpdates
             // 
             this.butBrowseUpdates.Cursor = System.Windows.Forms.Cursors.Hand;
             this.butBrowseUpdates.Font = new System.Drawing.Font("Franklin Gothic Demi", 12F);
             this.butBrowseUpdates.ForeColor = System.Drawing.Color.SteelBlue;
-            this.butBrowseUpdates.Location = new System.Drawing.Point(386, 66);
+            this.butBrowseUpdates.Location = new System.Drawing.Point(386, 146);
             this.butBrowseUpdates.Name = "butBrowseUpdates";
             this.butBrowseUpdates.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.SparkleOrange;
             this.butBrowseUpdates.Size = new System.Drawing.Size(103, 32);
-            this.butBrowseUpdates.TabIndex = 75;
-            this.toolTip1.SetToolTip(this.butBrowseUpdates, "Click this button to specify the location where your CQDB1_3_0_1.sft file resides, should be 'C:\\Merlin\\CQDATABASE\\'");
+            this.butBrowseUpdates.TabIndex = 76;
+            this.toolTip1.SetToolTip(this.butBrowseUpdates, "Click this button to specify where the downloaded updates live by default the are downloaded to the folder 'C:\\Merlin\\DOWNLOADS\\'");
             this.butBrowseUpdates.Values.Image = ((System.Drawing.Image)(resources.GetObject("butBrowseUpdates.Values.Image")));
             this.butBrowseUpdates.Values.Text = "Browse";
-            this.butBrowseUpdates.Click += new System.EventHandler(this.butBrowseMain_Click);
+            this.butBrowseUpdates.Click += new System.EventHandler(this.butBrowseUpdates_Click);
             this.butBrowseUpdates.MouseLeave += new System.EventHandler(this.butBrowseUpdates_MouseLeave);
             this.butBrowseUpdates.MouseHover += new System.EventHandler(this.butBrowseUpdates_MouseHover);
+            // 
+            // butBrowseMain
+            // 
+            this.butBrowseMain.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.butBrowseMain.Font = new System.Drawing.Font("Franklin Gothic Demi", 12F);
+            this.butBrowseMain.ForeColor = System.Drawing.Color.SteelBlue;
+            this.butBrowseMain.Location = new System.Drawing.Point(386, 66);
+            this.butBrowseMain.Name = "butBrowseMain";
+            this.butBrowseMain.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.SparkleOrange;
+            this.butBrowseMain.Size = new System.Drawing.Size(103, 32);
+            this.butBrowseMain.TabIndex = 75;
+            this.toolTip1.SetToolTip(this.butBrowseMain, "Click this button to specify the location where your CQDB1_3_0_1.sft file resides, should be 'C:\\Merlin\\CQDATABASE\\'");
+            this.butBrowseMain.Values.Image = ((System.Drawing.Image)(resources.GetObject("butBrowseMain.Values.Image")));
+            this.butBrowseMain.Values.Text = "Browse";
+            this.butBrowseMain.Click += new System.EventHandler(this.butBrowseMain_Click);
+            this.butBrowseMain.MouseLeave += new System.EventHandler(this.butBrowseMain_MouseLeave);
+            this.butBrowseMain.MouseHover += new System.EventHandler(this.butBrowseMain_MouseHover);
             // 
             // kryptonManager1
             // 
@@ -560,9 +560,9 @@ namespace MerlinCustomerUpdater
             this.roundedGroupBox2.Controls.Add(this.pictureBox4);
             this.roundedGroupBox2.Controls.Add(this.label6);
             this.roundedGroupBox2.Controls.Add(this.label2);
-            this.roundedGroupBox2.Controls.Add(this.butBrowseMain);
-            this.roundedGroupBox2.Controls.Add(this.tbUpdatesFolder);
             this.roundedGroupBox2.Controls.Add(this.butBrowseUpdates);
+            this.roundedGroupBox2.Controls.Add(this.tbUpdatesFolder);
+            this.roundedGroupBox2.Controls.Add(this.butBrowseMain);
             this.roundedGroupBox2.Controls.Add(this.tbDatabaseFolder);
             this.roundedGroupBox2.Controls.Add(this.label3);
             this.roundedGroupBox2.CornerRadius = 10F;
@@ -859,8 +859,8 @@ namespace MerlinCustomerUpdater
         private System.Windows.Forms.Button butApplyUpdates;
         private System.Windows.Forms.Button butClose;
         private System.Windows.Forms.PictureBox pictureBox2;
-        private ComponentFactory.Krypton.Toolkit.KryptonButton butBrowseMain;
         private ComponentFactory.Krypton.Toolkit.KryptonButton butBrowseUpdates;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton butBrowseMain;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button butDownloadFiles;

@@ -31,16 +31,15 @@ namespace MerlinCustomerUpdater.Tests
                 h.Start();
                 Button apply = h.Get<Button>("butApplyUpdates");
 
-                // butBrowseUpdates stands beside the database folder box, butBrowseMain beside the updates folder box
                 apply.Enabled = true;
                 h.ChosenFolder = Directory.CreateDirectory(Path.Combine(h.Folder, "database")).FullName;
-                h.Click("butBrowseUpdates");
+                h.Click("butBrowseMain");
                 Assert.Equal(h.ChosenFolder + "\\", h.Get<TextBox>("tbDatabaseFolder").Text);
                 Assert.False(apply.Enabled);
 
                 apply.Enabled = true;
                 h.ChosenFolder = Directory.CreateDirectory(Path.Combine(h.Folder, "updates")).FullName;
-                h.Click("butBrowseMain");
+                h.Click("butBrowseUpdates");
                 Assert.Equal(h.ChosenFolder + "\\", h.Get<TextBox>("tbUpdatesFolder").Text);
                 Assert.False(apply.Enabled);
 
