@@ -887,7 +887,7 @@ namespace MerlinCustomerUpdater
 
         private void butCheckFiles_MouseHover(object sender, EventArgs e)
         {
-            this.butCheckFiles.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            this.butCheckFiles.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butCheckFiles_MouseLeave(object sender, EventArgs e)
@@ -897,7 +897,7 @@ namespace MerlinCustomerUpdater
 
         private void butApplyUpdates_MouseHover(object sender, EventArgs e)
         {
-            this.butApplyUpdates.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            this.butApplyUpdates.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butApplyUpdates_MouseLeave(object sender, EventArgs e)
@@ -907,7 +907,7 @@ namespace MerlinCustomerUpdater
 
         private void butClose_MouseHover(object sender, EventArgs e)
         {
-            this.butClose.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            this.butClose.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butClose_MouseLeave(object sender, EventArgs e)
@@ -1111,7 +1111,7 @@ namespace MerlinCustomerUpdater
 
         private void butDownloadFiles_MouseHover(object sender, EventArgs e)
         {
-            this.butDownloadFiles.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            this.butDownloadFiles.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butDownloadFiles_MouseLeave(object sender, EventArgs e)
